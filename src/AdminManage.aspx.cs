@@ -52,6 +52,12 @@ public partial class View_Page_User_AdminManage : System.Web.UI.Page
         AdminUserGrid.DataSource = uCollection;
     }
 
+    protected void AdminAddedSomeThing(object sender, EventArgs e)
+    {
+        GridBind();
+        AdminUserGrid.Rebind();
+    }
+
     protected void AdminModifySomeThing(object sender, EventArgs e)
     {
         try

@@ -1,0 +1,2 @@
+<%@ Control Language="C#" CodeFile="AdminDetail.ascx.cs" Inherits="View_Page_User_AdminDetail" %>
+<!-- #include file="AdminForm.inc" -->

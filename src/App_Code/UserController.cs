@@ -1,0 +1,3 @@
+public interface IUserController { }
+
+public class UserController : IUserController { }
